@@ -1,5 +1,3 @@
-using Install;
-using Install.Tests.Compatibility;
 using System;
 using System.Collections.Generic;
 namespace Install.Tests.Compatibility
